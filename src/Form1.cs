@@ -1124,9 +1124,9 @@ namespace VGA_Interface
                 // Label12 shows the command character and Label13 shows its readable name.
                 Label12.Text = TextBox1.Text;
                 Label13.Text = caption;
-                // count is not reset here. A command that arrives while a send is running carries
-                // on from the current tick. The new code1 is shown only if tick 2 has not passed
-                // yet.
+                // count is reset here, so a command that arrives while a send is running starts
+                // its own send from tick 1 and its code1 is always shown.
+                count = 0;
                 Timer1.Enabled = true;
             }
 

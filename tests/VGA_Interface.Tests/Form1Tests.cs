@@ -119,16 +119,18 @@ namespace VGA_Interface.Tests
         }
 
         [Fact]
-        public void CommandWithinASendCarriesOnFromTheCurrentFrame()
+        public void CommandWithinASendIsSentFromItsFirstFrame()
         {
             using (var form = new Form1())
             {
                 form.TextBox1.Text = "L";
                 Tick(form.Timer1);
+                Tick(form.Timer1);
+                Tick(form.Timer1);
                 form.TextBox1.Text = "U";
 
                 Assert.Equal("Volume UP", form.Label13.Text);
-                Assert.Equal(new[] { "01010101", Start, Code2, Code2, Start, Code3, Finish }, Frames(form));
+                Assert.Equal(new[] { Start, "01010101", Start, Code2, Code2, Start, Code3, Finish }, Frames(form));
             }
         }
 
