@@ -1143,9 +1143,7 @@ namespace VGA_Interface
             // The clock is stopped for as long as a command is being sent, so Label11 does not
             // change during a send. It starts again only at tick 8.
             Timer2.Enabled = false;
-            // The checked cast cannot overflow, because count goes back to 0 at tick 8 before it
-            // gets past 8.
-            count = checked((short)(count + 1));
+            count++;
             // Each tick shows one 8-bit frame. Ticks 1 to 8 show start, code1, start, code2,
             // code2, start, code3, finish. Tick 5 has no case, so code keeps its value from tick 4
             // and code2 stays on screen for a second tick. The start code comes before code1,
