@@ -1187,7 +1187,7 @@ namespace VGA_Interface
             Label[] bitLabels = { Label1, Label2, Label3, Label4, Label5, Label6, Label7, Label8 };
             for (int bit = 0; bit < bitLabels.Length; bit++)
             {
-                bool isSet = Conversions.ToDouble(Strings.Mid(code, bit + 1, 1)) == 1d;
+                bool isSet = code[bit] == '1';
                 bitLabels[bit].BackColor = isSet ? Color.Blue : Color.Black;
             }
         }
